@@ -2,7 +2,7 @@ using System;
 
 namespace Solvemex.CampusErp.Ef.YearWise.Infrastructure.Entities;
 
-public class StockDistriBution
+public class StockDistribution
 {
     public int StockDistributionId { get; set; }
 

@@ -2,7 +2,7 @@ using System;
 
 namespace Solvemex.CampusErp.Ef.YearWise.Infrastructure.Entities;
 
-public class StandardfeeGroup
+public class StandardFeeGroup
 {
     public int StandardFeeGroupId { get; set; }
 

@@ -1,0 +1,6 @@
+namespace Solvemex.CampusErp.Ef.YearWise.Infrastructure.Entities;
+
+public class AccountHead2
+{
+    public int AccountHead2Id { get; set; }
+}

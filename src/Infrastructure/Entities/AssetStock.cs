@@ -1,0 +1,6 @@
+namespace Solvemex.CampusErp.Ef.YearWise.Infrastructure.Entities;
+
+public class AssetStock
+{
+    public int AssetStockId { get; set; }
+}

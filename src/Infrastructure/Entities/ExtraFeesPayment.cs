@@ -1,0 +1,6 @@
+namespace Solvemex.CampusErp.Ef.YearWise.Infrastructure.Entities;
+
+public class ExtraFeesPayment
+{
+    public int ExtraFeesPaymentId { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace Solvemex.CampusErp.Ef.YearWise.Infrastructure.Entities;
+
+public class ImprestOnlinePaymentMaster
+{
+    public int ImprestOnlinePaymentMasterId { get; set; }
+}
