@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.Extensions.DependencyInjection;
 using Solvemex.CampusErp.Ef.YearWise.DbContextFactory;
@@ -19,7 +20,7 @@ public class DbContextFactoryProviderTests
     private static readonly Type[] YearContexts = typeof(DbContextFactoryProvider).Assembly.GetTypes()
         .Where(t => t.IsSubclassOf(typeof(YearWiseDbContext))).ToArray();
 
-    public static void Register<TContext>(IServiceCollection services) where TContext : DbContext
+    private static void Register<TContext>(IServiceCollection services) where TContext : DbContext
         => services.AddDbContext<TContext>(options => options.UseSqlite("DataSource=:memory:"));
 
     private static IDbContextFactoryProvider Provider(bool registerContexts)
@@ -27,7 +28,7 @@ public class DbContextFactoryProviderTests
         var services = new ServiceCollection();
         if (registerContexts)
             foreach (var context in YearContexts)
-                typeof(DbContextFactoryProviderTests).GetMethod(nameof(Register)).MakeGenericMethod(context).Invoke(null, [services]);
+                typeof(DbContextFactoryProviderTests).GetMethod(nameof(Register), BindingFlags.NonPublic | BindingFlags.Static).MakeGenericMethod(context).Invoke(null, [services]);
         services.AddScoped<IDbContextFactoryProvider, DbContextFactoryProvider>();
         return services.BuildServiceProvider().CreateScope().ServiceProvider.GetRequiredService<IDbContextFactoryProvider>();
     }
