@@ -16,6 +16,9 @@ public partial class YearWiseDbContext : DbContext
     public virtual DbSet<StudentFineExemption> StudentFineExemptions { get; set; }
 
     public virtual DbSet<StudentInquiry> StudentInquiries { get; set; }
+
+    public virtual DbSet<StudentStartInstallment> StudentStartInstallments { get; set; }
+
     public virtual DbSet<StudentSubject> StudentSubjects { get; set; }
 
     public virtual DbSet<StudentSubjectGroup> StudentSubjectGroups { get; set; }
