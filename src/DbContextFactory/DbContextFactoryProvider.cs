@@ -24,9 +24,9 @@ namespace Solvemex.CampusErp.Ef.YearWise.DbContextFactory
             if (year == "2025-26")
                 return Get_DbYearContext_2025_26();
             if (year == "2024-25")
-                return Get_DBYearContext_2024_25();
+                return Get_DbYearContext_2024_25();
             if (year == "2023-24")
-                return Get_DBYearContext_2023_24(); 
+                return Get_DbYearContext_2023_24(); 
             if (year == "2022-23")
                 return Get_DbYearContext_2022_23();
             if (year == "2021-22")
@@ -44,18 +44,18 @@ namespace Solvemex.CampusErp.Ef.YearWise.DbContextFactory
             if (year == "2015-16")
                 return Get_DbYearContext_2015_16();
             if (year == "2014-15")
-                return Get_DBYearContext_2014_15();
+                return Get_DbYearContext_2014_15();
             if (year == "2013-14")
-                return Get_DBYearContext_2013_14();
+                return Get_DbYearContext_2013_14();
 
             if (year == "2024-25_even")
-                return Get_DBYearContext_2024_25_even();
+                return Get_DbYearContext_2024_25_even();
             if (year == "2024-25_odd")
-                return Get_DBYearContext_2024_25_odd();
+                return Get_DbYearContext_2024_25_odd();
             if (year == "2023-24_even")
-                return Get_DBYearContext_2023_24_even();
+                return Get_DbYearContext_2023_24_even();
             if (year == "2023-24_odd")
-                return Get_DBYearContext_2023_24_odd();
+                return Get_DbYearContext_2023_24_odd();
             if (year == "2022-23_even")
                 return Get_DbYearContext_2022_23_even();
             if (year == "2022-23_odd")
@@ -89,7 +89,7 @@ namespace Solvemex.CampusErp.Ef.YearWise.DbContextFactory
                 return (DbYearContext_2025_26)dbContext;
             throw new Exception("DbYearContext_2025_26 is not registered");
         }
-        private DbYearContext_2024_25 Get_DBYearContext_2024_25()
+        private DbYearContext_2024_25 Get_DbYearContext_2024_25()
         {
             var dbContext = _serviceProvider.GetService(typeof(DbYearContext_2024_25));
             if (dbContext != null)
@@ -97,7 +97,7 @@ namespace Solvemex.CampusErp.Ef.YearWise.DbContextFactory
             throw new Exception("DbYearContext_2024_25 is not registered");
         }
 
-        private DbYearContext_2023_24 Get_DBYearContext_2023_24()
+        private DbYearContext_2023_24 Get_DbYearContext_2023_24()
         {
             var dbContext = _serviceProvider.GetService(typeof(DbYearContext_2023_24));
             if (dbContext != null)
@@ -161,7 +161,7 @@ namespace Solvemex.CampusErp.Ef.YearWise.DbContextFactory
             throw new Exception("DbYearContext_2015_16 is not registered");
         }
 
-        private DbYearContext_2014_15 Get_DBYearContext_2014_15()
+        private DbYearContext_2014_15 Get_DbYearContext_2014_15()
         {
             var dbContext = _serviceProvider.GetService(typeof(DbYearContext_2014_15));
             if (dbContext != null)
@@ -169,7 +169,7 @@ namespace Solvemex.CampusErp.Ef.YearWise.DbContextFactory
             throw new Exception("DbYearContext_2014_15 is not registered");
         }
 
-        private DbYearContext_2013_14 Get_DBYearContext_2013_14()
+        private DbYearContext_2013_14 Get_DbYearContext_2013_14()
         {
             var dbContext = _serviceProvider.GetService(typeof(DbYearContext_2013_14));
             if (dbContext != null)
@@ -177,7 +177,7 @@ namespace Solvemex.CampusErp.Ef.YearWise.DbContextFactory
             throw new Exception("DbYearContext_2013_14 is not registered");
         }
 
-        private DbYearContext_2024_25_odd Get_DBYearContext_2024_25_odd()
+        private DbYearContext_2024_25_odd Get_DbYearContext_2024_25_odd()
         {
             var dbContext = _serviceProvider.GetService(typeof(DbYearContext_2024_25_odd));
             if (dbContext != null)
@@ -185,7 +185,7 @@ namespace Solvemex.CampusErp.Ef.YearWise.DbContextFactory
             throw new Exception("DbYearContext_2024_25_odd is not registered");
         }
 
-        private DbYearContext_2024_25_even Get_DBYearContext_2024_25_even()
+        private DbYearContext_2024_25_even Get_DbYearContext_2024_25_even()
         {
             var dbContext = _serviceProvider.GetService(typeof(DbYearContext_2024_25_even));
             if (dbContext != null)
@@ -193,7 +193,7 @@ namespace Solvemex.CampusErp.Ef.YearWise.DbContextFactory
             throw new Exception("DbYearContext_2024_25_even is not registered");
         }
 
-        private DbYearContext_2023_24_odd Get_DBYearContext_2023_24_odd()
+        private DbYearContext_2023_24_odd Get_DbYearContext_2023_24_odd()
         {
             var dbContext = _serviceProvider.GetService(typeof(DbYearContext_2023_24_odd));
             if (dbContext != null)
@@ -201,7 +201,7 @@ namespace Solvemex.CampusErp.Ef.YearWise.DbContextFactory
             throw new Exception("DbYearContext_2023_24_odd is not registered");
         }
 
-        private DbYearContext_2023_24_even Get_DBYearContext_2023_24_even()
+        private DbYearContext_2023_24_even Get_DbYearContext_2023_24_even()
         {
             var dbContext = _serviceProvider.GetService(typeof(DbYearContext_2023_24_even));
             if (dbContext != null)
