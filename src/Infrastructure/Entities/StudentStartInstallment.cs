@@ -1,5 +1,3 @@
-using Microsoft.EntityFrameworkCore;
-
 namespace Solvemex.CampusErp.Ef.YearWise.Infrastructure.Entities;
 
 public class StudentStartInstallment
@@ -7,5 +5,5 @@ public class StudentStartInstallment
     public int StudentStartInstallmentId { get; set; }
     public int? StudentId { get; set; }
     public int? FeeInstallmentId { get; set; }
-    public string? Notes { get; set; }
+    public string Notes { get; set; }
 }
